@@ -25,12 +25,10 @@ namespace DevExpress.XtraEditors.Controls
         {
         }
 
+        /// <summary>The drop-down button is the one the Windows Forms control draws itself.</summary>
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; private set; }
     }
 }
 
@@ -73,19 +71,16 @@ namespace DevExpress.Utils
 
         public Color BackColor
         {
-            get { return backColor; }
             set { backColor = value; Apply(); }
         }
 
         public Color ForeColor
         {
-            get { return foreColor; }
             set { foreColor = value; Apply(); }
         }
 
         public Font Font
         {
-            get { return font; }
             set { font = value; Apply(); }
         }
 

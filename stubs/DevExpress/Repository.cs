@@ -50,7 +50,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public int DropDownRows
         {
-            get { return owner.MaxDropDownItems; }
             set { owner.MaxDropDownItems = value; }
         }
     }
