@@ -45,7 +45,11 @@ namespace SyraVia
 
         private void txtChonNgay_Load(object sender, EventArgs e)
         {
-            pnlTuNgay.Visible = true;
+            // In day mode cbbChon keeps the index it already had, so cbbChon_SelectedIndexChanged
+            // has not hidden the other panels: only the current mode's panel stays visible.
+            pnlTuNgay.Visible = cbbChon.SelectedIndex == (int)kieuChon.TuNgayDenNgay;
+            pnlThang.Visible = cbbChon.SelectedIndex == (int)kieuChon.Thang;
+            pnlNam.Visible = cbbChon.SelectedIndex == (int)kieuChon.Nam;
         }
 
         private void Load_Event()

@@ -34,12 +34,14 @@ namespace SyraVia.Tests
         [InlineData(txtChonNgay.kieuChon.TuNgayDenNgay)]
         [InlineData(txtChonNgay.kieuChon.Thang)]
         [InlineData(txtChonNgay.kieuChon.Nam)]
-        public void SetDefaultSelect_FillsListsAndTheModesRange(txtChonNgay.kieuChon mode)
+        public void SetDefaultSelect_ShowsOnlyTheModesPanelFillsListsAndTheModesRange(txtChonNgay.kieuChon mode)
         {
             DateTime today = DateTime.Today;
             DateTime monthStart = new DateTime(today.Year, today.Month, 1);
             txtChonNgay control = Create(mode);
+            control.CreateControl();
 
+            Assert.Equal(Enumerable.Range(0, 4).Select(i => i == (int)mode), new[] { "pnlNgay", "pnlTuNgay", "pnlThang", "pnlNam" }.Select(name => Find<PanelControl>(control, name).Visible));
             Assert.Equal((int)mode, Find<ComboBoxEdit>(control, "cbbChon").SelectedIndex);
             Assert.Equal(4, Find<ComboBoxEdit>(control, "cbbChon").Items.Count);
             Assert.Equal(Enumerable.Range(1, 12).Select(m => m.ToString()), Find<ComboBoxEdit>(control, "cbbChonThang").Items.Cast<object>().Select(m => m.ToString()));
