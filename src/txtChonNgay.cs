@@ -132,17 +132,17 @@ namespace SyraVia
         {
             switch (type)
             {
-                case 0:
+                case (int)kieuChon.Ngay:
                     // The dates use dd/MM/yyyy, the same format the date editors display.
                     DienGiai = "Ngày " + cbbNgay.DateTime.ToString("dd/MM/yyyy");
                     break;
-                case 1:
+                case (int)kieuChon.TuNgayDenNgay:
                     DienGiai = "Từ ngày " + cbbTuNgay.DateTime.ToString("dd/MM/yyyy") + " đến ngày " + cbbDenNgay.DateTime.ToString("dd/MM/yyyy");
                     break;
-                case 2:
+                case (int)kieuChon.Thang:
                     DienGiai = "Tháng " + cbbChonThang.Text + " năm " + cbbNamCuaThang.Text;
                     break;
-                case 3:
+                case (int)kieuChon.Nam:
                     DienGiai = "Năm " + cbbChonNam.Text;
                     break;
                 // This covers an index outside 0–3, for example -1 when nothing is selected, and
@@ -156,7 +156,7 @@ namespace SyraVia
         private void cbbChon_SelectedIndexChanged(object sender, EventArgs e)
         {
             int selectedIndex = cbbChon.SelectedIndex;
-            if (selectedIndex == 0)
+            if (selectedIndex == (int)kieuChon.Ngay)
             {
                 pnlNgay.Visible = true;
                 pnlTuNgay.Visible = false;
@@ -164,7 +164,7 @@ namespace SyraVia
                 pnlNam.Visible = false;
                 cbbNgay_EditValueChanged(sender, e);
             }
-            else if (selectedIndex == 1)
+            else if (selectedIndex == (int)kieuChon.TuNgayDenNgay)
             {
                 pnlNgay.Visible = false;
                 pnlTuNgay.Visible = true;
@@ -175,7 +175,7 @@ namespace SyraVia
                 pnlTuNgay.Location = pnlNgay.Location;
                 cbbTuNgay_EditValueChanged(sender, e);
             }
-            else if (selectedIndex == 2)
+            else if (selectedIndex == (int)kieuChon.Thang)
             {
                 pnlNgay.Visible = false;
                 pnlTuNgay.Visible = false;
@@ -187,7 +187,7 @@ namespace SyraVia
                 cbbChonThang_EditValueChanged(sender, e);
                 cbbNamCuaThang_EditValueChanged(sender, e);
             }
-            else if (selectedIndex == 3)
+            else if (selectedIndex == (int)kieuChon.Nam)
             {
                 pnlNgay.Visible = false;
                 pnlTuNgay.Visible = false;
@@ -217,7 +217,7 @@ namespace SyraVia
                 "Theo Tháng",
                 "Theo Năm"
             });
-            cbbChon.SelectedIndex = 0;
+            cbbChon.SelectedIndex = (int)kieuChon.Ngay;
             // Text editing is disabled so only the four listed modes can be chosen.
             repositoryItemComboBox.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
         }
