@@ -357,7 +357,7 @@ namespace SyraVia
             // Reads Nam, which both year boxes write. When the month panel is shown, the
             // year-of-month handler runs right after this one and rebuilds the range from
             // cbbNamCuaThang, so the final range uses that box's year.
-            DateTime dateFrom = new DateTime((int)Convert.ToInt16(Nam), (int)Convert.ToInt16(Thang), 1);
+            DateTime dateFrom = new DateTime(Convert.ToInt16(Nam), Convert.ToInt16(Thang), 1);
             DateFrom = dateFrom;
             DateTime minValue = LastDayOfMonthFromDateTime(dateFrom);
             DateTo = minValue;
@@ -370,7 +370,7 @@ namespace SyraVia
             try
             {
                 Nam = cbbNamCuaThang.SelectedItem.ToString();
-                DateFrom = new DateTime((int)Convert.ToInt16(Nam), (int)Convert.ToInt16(Thang), 1);
+                DateFrom = new DateTime(Convert.ToInt16(Nam), Convert.ToInt16(Thang), 1);
                 DateTo = LastDayOfMonthFromDateTime(DateFrom);
                 SET_DATE_START_END();
                 if (CheckDate())
@@ -395,9 +395,9 @@ namespace SyraVia
         private void Set_Date_NAM()
         {
             Nam = cbbChonNam.SelectedItem.ToString();
-            DateFrom = new DateTime((int)Convert.ToInt16(Nam), 1, 1);
+            DateFrom = new DateTime(Convert.ToInt16(Nam), 1, 1);
             // A whole year runs from 1 January to 31 December of the chosen year.
-            DateTo = new DateTime((int)Convert.ToInt16(Nam), 12, 31);
+            DateTo = new DateTime(Convert.ToInt16(Nam), 12, 31);
             SET_DATE_START_END();
         }
 
