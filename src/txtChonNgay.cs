@@ -248,20 +248,19 @@ namespace SyraVia
         private void loadCbbChonNam()
         {
             DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox = cbbChonNam.Properties;
-            string year = DateTime.Now.Year.ToString();
-            int num = Convert.ToInt32(year);
+            int year = DateTime.Now.Year;
             // The list holds seven years, from five years back to one year ahead. For example, if
             // the current year is 2025, it holds 2020 to 2026. The items are ints, while Text is
             // then set to the current year as a string.
             repositoryItemComboBox.Items.AddRange(new object[]
             {
-                num - 5,
-                num - 4,
-                num - 3,
-                num - 2,
-                num - 1,
-                num,
-                num + 1
+                year - 5,
+                year - 4,
+                year - 3,
+                year - 2,
+                year - 1,
+                year,
+                year + 1
             });
             cbbChonNam.SelectedIndex = 0;
             cbbChonNam.Text = DateTime.Now.Year.ToString();
@@ -271,19 +270,18 @@ namespace SyraVia
         private void loadCbbChonNamCuaPnlThang()
         {
             DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox = cbbNamCuaThang.Properties;
-            string year = DateTime.Now.Year.ToString();
-            int num = Convert.ToInt32(year);
+            int year = DateTime.Now.Year;
             // This is the same seven-year window as cbbChonNam, but it is kept as a separate list
             // for the month panel.
             repositoryItemComboBox.Items.AddRange(new object[]
             {
-                num - 5,
-                num - 4,
-                num - 3,
-                num - 2,
-                num - 1,
-                num,
-                num + 1
+                year - 5,
+                year - 4,
+                year - 3,
+                year - 2,
+                year - 1,
+                year,
+                year + 1
             });
             cbbNamCuaThang.SelectedIndex = 0;
             cbbNamCuaThang.Text = DateTime.Now.Year.ToString();
@@ -357,10 +355,8 @@ namespace SyraVia
             // Reads Nam, which both year boxes write. When the month panel is shown, the
             // year-of-month handler runs right after this one and rebuilds the range from
             // cbbNamCuaThang, so the final range uses that box's year.
-            DateTime dateFrom = new DateTime(Convert.ToInt16(Nam), Convert.ToInt16(Thang), 1);
-            DateFrom = dateFrom;
-            DateTime minValue = LastDayOfMonthFromDateTime(dateFrom);
-            DateTo = minValue;
+            DateFrom = new DateTime(Convert.ToInt16(Nam), Convert.ToInt16(Thang), 1);
+            DateTo = LastDayOfMonthFromDateTime(DateFrom);
             SET_DATE_START_END();
         }
 
